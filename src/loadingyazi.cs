@@ -9,7 +9,7 @@ public class loadingyazi : MonoBehaviour
 	{
 	}
 
-	public override IEnumerator Start()
+	public new IEnumerator Start()
 	{
 		// Resets time scale so the four-second wait runs in real time even if a paused scene set
 		// it to zero.
