@@ -16,7 +16,7 @@ public class loadingyazi : MonoBehaviour
 		Time.timeScale = 1f;
 		this.guiText.fontSize = Screen.width / 30;
 		this.guiText.pixelOffset = new Vector2(-Screen.width / (float)17.647, -Screen.height / (float)3.6);
-		yield return new WaitForSeconds((float)4);
+		yield return new WaitForSeconds(4f);
 		Application.LoadLevel("Menu");
 	}
 
